@@ -91,3 +91,24 @@ public enum nameType {
     
     Unknown,
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.familysearch.org/familytree/v2")]
+public class nameForm {
+    
+    private string fullTextField;
+    
+    /// <remarks/>
+    public string fullText {
+        get {
+            return this.fullTextField;
+        }
+        set {
+            this.fullTextField = value;
+        }
+    }
+}
