@@ -12,5 +12,14 @@ namespace OrdinancesDesktop.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.familysearch.org/familytree/v2/pedigree?{0}={1}")]
+        public string PedigreeUrl {
+            get {
+                return ((string)(this["PedigreeUrl"]));
+            }
+        }
     }
 }
