@@ -113,7 +113,7 @@ namespace OrdinancesDesktop.Tests
             Assert.True(utilities.IsAlmostEligiblePerson(PersonWith("NeedsPermission"), out msg));
             Assert.False(utilities.IsAlmostEligiblePerson(PersonWith("Ready"), out msg));
 
-            utilities.IsAlmostEligiblePerson(PersonWith("Completed", "NeedsMoreInformation"), out msg);
+            Assert.True(utilities.IsAlmostEligiblePerson(PersonWith("Completed", "NeedsMoreInformation"), out msg));
             Assert.True(msg.SealingToSpouse);
         }
     }

@@ -128,7 +128,7 @@ namespace OrdinancesDesktop
                 SealingToParent = this.Filter._sealingParent && (person.SealingToParents == "NeedsMoreInformation" || person.SealingToParents == "NeedsPermission"),
                 SealingToSpouse = this.Filter._sealingSpouse && person.Spouse != null && person.Spouse.Status == "NeedsMoreInformation",
             };
-            bool ret = msg.Baptism || msg.Confirmation || msg.Initiatory || msg.Endowment || msg.SealingToParent;
+            bool ret = msg.Baptism || msg.Confirmation || msg.Initiatory || msg.Endowment || msg.SealingToParent || msg.SealingToSpouse;
             return ret;
         }
 
