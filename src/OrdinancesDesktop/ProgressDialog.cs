@@ -27,8 +27,8 @@ namespace OrdinancesDesktop
         private HashSet<string> _initiatoryIds = new HashSet<string>();
 
         private HashSet<string> _endowmentIds = new HashSet<string>();
-        private HashSet<string> _spIds = new HashSet<string>();
-        private HashSet<string> _ssIds = new HashSet<string>();
+        private HashSet<string> _sealingToParentIds = new HashSet<string>();
+        private HashSet<string> _sealingToSpouseIds = new HashSet<string>();
         private int _numBaptisms;
         private int _numConfirmations;
         private int _numInitiatories;
@@ -111,15 +111,15 @@ namespace OrdinancesDesktop
                     _numEndowment++;
                 }
 
-                if (msg.SealingToParent && !_spIds.Contains(msg.Id))
+                if (msg.SealingToParent && !_sealingToParentIds.Contains(msg.Id))
                 {
-                    _spIds.Add(msg.Id);
+                    _sealingToParentIds.Add(msg.Id);
                     _numSealingParents++;
                 }
 
-                if (msg.SealingToSpouse && !_ssIds.Contains(msg.Id))
+                if (msg.SealingToSpouse && !_sealingToSpouseIds.Contains(msg.Id))
                 {
-                    _ssIds.Add(msg.Id);
+                    _sealingToSpouseIds.Add(msg.Id);
                     _numSealingSpouse++;
                 }
 
