@@ -61,21 +61,20 @@ namespace OrdinancesDesktop
             string style = item.Style ?? "";
             string[] styles = style.Split(';');
 
-            var bracketStyleIndex = -1;
+            var visibilityStyleIndex = -1;
 
             for (int i = 0; i < styles.Length; i++)
             {
-                var str = styles[i];
-                if (str.Contains("visibility"))
+                if (styles[i].Contains("visibility"))
                 {
-                    bracketStyleIndex = i;
+                    visibilityStyleIndex = i;
                     break;
                 }
             }
 
-            if (bracketStyleIndex != -1)
+            if (visibilityStyleIndex != -1)
             {
-                styles[bracketStyleIndex] = "visibility:hidden";
+                styles[visibilityStyleIndex] = "visibility:hidden";
                 style = String.Join(";", styles);
             }
             else
