@@ -15,8 +15,7 @@ namespace OrdinancesDesktop
         {
             // A living person is always excluded, whatever the filter says. The name check applies
             // only when _onlyEligiblePeople is set.
-            var ret = (!this.Filter._onlyEligiblePeople || HasName(personXml)) && !IsLiving(personXml);
-            return ret;
+            return (!this.Filter._onlyEligiblePeople || HasName(personXml)) && !IsLiving(personXml);
         }
 
 
@@ -62,8 +61,7 @@ namespace OrdinancesDesktop
             {
                 // A missing name or fullText element throws and counts as no name. An empty
                 // fullText also counts as no name.
-                int nameL = XmlUtilities.GetElement(XmlUtilities.GetElement(personXml, "name"), "fullText").Value.Length;
-                return ( nameL > 0);
+                return XmlUtilities.GetElement(XmlUtilities.GetElement(personXml, "name"), "fullText").Value.Length > 0;
             }
             catch
             {
@@ -128,8 +126,7 @@ namespace OrdinancesDesktop
                 SealingToParent = this.Filter._sealingParent && (person.SealingToParents == "NeedsMoreInformation" || person.SealingToParents == "NeedsPermission"),
                 SealingToSpouse = this.Filter._sealingSpouse && person.Spouse != null && person.Spouse.Status == "NeedsMoreInformation",
             };
-            bool ret = msg.Baptism || msg.Confirmation || msg.Initiatory || msg.Endowment || msg.SealingToParent || msg.SealingToSpouse;
-            return ret;
+            return msg.Baptism || msg.Confirmation || msg.Initiatory || msg.Endowment || msg.SealingToParent || msg.SealingToSpouse;
         }
 
     }
